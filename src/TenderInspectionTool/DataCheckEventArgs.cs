@@ -1,0 +1,10 @@
+namespace TenderInspectionTool
+{
+    enum DataCheckState
+    {
+        dctCorrect,
+        dctError,
+        dctWarn,
+        dctUnknown
+    }
+}
