@@ -295,7 +295,7 @@ namespace TenderInspectionTool
             this.ClientSize = new System.Drawing.Size(1268, 440);
             this.Controls.Add(this.treeListXMJG);
             this.Name = "FrmCheck1";
-            this.Text = "FrmCheck1";
+            this.Text = "项目结构检查";
             ((System.ComponentModel.ISupportInitialize)(this.treeListXMJG)).EndInit();
             this.ResumeLayout(false);
 
