@@ -65,7 +65,7 @@ namespace TenderInspectionTool
         {
             Binding PanelVisibilityBinding = new Binding("PanelVisibility", Program.Properties, "HasModule03");
             PanelVisibilityBinding.Format += (obj, args) => { args.Value = ((bool)args.Value) ? SplitPanelVisibility.Both : SplitPanelVisibility.Panel1; };
-            splitContainerControl1.DataBindings.Add(PanelVisibilityBinding);
+            splitContainerControl2.DataBindings.Add(PanelVisibilityBinding);
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace TenderInspectionTool
                 }
                 else if (string.Equals("安全生产措施费", rowItem["F2"].ToString()))
                 {
-                    if (decTemp3 < -0.01M)
+                    if (decTemp3 > 0.01M)
                     {
                         rowItem["Passed"] = false;
                         rowItem["Hint"] = string.Format("错误：{0}有误差！", rowItem["F2"].ToString());

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace TenderInspectionTool.Tests
+{
+    public class FrmCheck8Tests
+    {
+        public FrmCheck8Tests()
+        {
+            Program.Properties.SetProperty("SpecificationVersion", "1.0");
+        }
+
+        private static Dictionary<string, TreeListNode> Fees(FrmCheck8 form)
+        {
+            return Tender.Nodes(Tender.TreeList(form, "treeListBKJZ")).ToDictionary(node => node.Value("F2"));
+        }
+
+        [Fact]
+        public void ThePairPassesAndSelectingAFeeShowsItsDetails()
+        {
+            using (FrmCheck8 form = new FrmCheck8())
+            {
+                Assert.True(form.Check(Tender.ZB(), Tender.TB()));
+                Dictionary<string, TreeListNode> fees = Fees(form);
+                Assert.Equal(new[] { "示例综合楼工程", "附加税额", "安全生产措施费", "暂列金额", "专业工程暂估价", "税金" }, fees.Keys);
+                Assert.All(fees.Values, fee => Assert.Equal(fee.Value("F3"), fee.Value("F4")));
+                Assert.All(fees.Values, fee => Assert.Equal("", fee.Value("Hint")));
+
+                DataGridView grid = Tender.TreeList(form, "treeListBKJZ").Controls.OfType<DataGridView>().Single();
+                grid.CurrentCell = grid.Rows[2].Cells[0];
+                Assert.Equal(new[] { "建筑工程 299.36", "安装工程 54.65" },
+                    Tender.Nodes(Tender.TreeList(form, "treeListDetail")).Select(node => node.Value("清单专业") + " " + node.Value("金额")));
+            }
+        }
+
+        [Fact]
+        public void ASafetyFeeBelowTheComputedOneIsAnErrorAndAboveItAWarning()
+        {
+            foreach (var (amount, passed, hint) in new[] { ("350.00", false, "错误：安全生产措施费有误差！"), ("360.00", true, "警告：安全生产措施费有误差！") })
+            {
+                XmlDocument tb = Tender.TB();
+                tb.Set("//费用子目[@名称='安全生产措施费']/@合价", amount);
+                using (FrmCheck8 form = new FrmCheck8())
+                {
+                    Assert.Equal(passed, form.Check(Tender.ZB(), tb));
+                    Assert.Equal(hint, Fees(form)["安全生产措施费"].Value("Hint"));
+                }
+            }
+        }
+
+        [Fact]
+        public void ABidTotalOffByABasisPointFractionIsAWarningFromFourTenthsAndAnErrorFromSixTenths()
+        {
+            foreach (var (total, passed, hint) in new[] { ("31174.63", true, "警告：投标报价有误差！"), ("31174.30", false, "错误：投标报价有误差！"), ("31175.00", true, "") })
+            {
+                XmlDocument tb = Tender.TB();
+                tb.Set("//投标总价", total);
+                using (FrmCheck8 form = new FrmCheck8())
+                {
+                    Assert.Equal(passed, form.Check(Tender.ZB(), tb));
+                    Assert.Equal(hint, Fees(form)["示例综合楼工程"].Value("Hint"));
+                }
+            }
+        }
+
+        [Fact]
+        public void AUnitProjectInAPlaceTheConfigurationLacksFailsOnlyThisCheck()
+        {
+            XmlDocument tb = Tender.TB();
+            tb.Set("//单位工程[@编码='0102']/@工程所在地", "海外");
+            using (FrmCheck8 form = new FrmCheck8())
+            {
+                Assert.Equal("安装工程的附加税额信息获取失败！", Assert.Throws<Exception>(() => form.Check(Tender.ZB(), tb)).Message);
+            }
+
+            using (MainForm form = new MainForm())
+            {
+                Assert.Equal("不可竞争费及总价分析失败：安装工程的附加税额信息获取失败！", form.Inspect(Tender.DataFile("招标.xml"), Tender.Save(tb, "投标.xml")).Single());
+                Assert.Equal("工程所在地不一致！", Tender.Nodes(Tender.TreeList(form, "treeListXMJG")).Last().Value("Hint"));
+            }
+        }
+    }
+}
