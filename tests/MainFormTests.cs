@@ -25,12 +25,12 @@ namespace TenderInspectionTool.Tests
             using (MainForm form = new MainForm())
             {
                 Assert.Empty(form.Inspect(Tender.DataFile("招标.xml"), Tender.DataFile("投标.xml")));
-                Assert.Equal(new[] { "项目结构检查", "清单符合性检查", "其他项目符合性检查", "算数错误检查", "零负报价检查", "不可竞争费及总价分析" }.Select(text => text + "（错误 0，警告 0）"), Captions(form));
+                Assert.Equal(new[] { "项目结构检查", "清单符合性检查", "其他项目符合性检查", "材料符合性检查", "算数错误检查", "零负报价检查", "不可竞争费及总价分析" }.Select(text => text + "（错误 0，警告 0）"), Captions(form));
 
                 XmlDocument tb = Tender.TB();
                 tb.Set("//清单子目[项目编码='010101001001']/综合单价", "0");
                 Assert.Empty(form.Inspect(Tender.DataFile("招标.xml"), Tender.Save(tb, "投标.xml")));
-                Assert.Equal("零负报价检查（错误 1，警告 0）", Captions(form)[4]);
+                Assert.Equal("零负报价检查（错误 1，警告 0）", Captions(form)[5]);
             }
         }
 

@@ -10,7 +10,7 @@ namespace TenderInspectionTool
 {
     public partial class MainForm : Form
     {
-        private readonly CheckForm[] CheckForms = { new FrmCheck1(), new FrmCheck3(), new FrmCheck4(), new FrmCheck6(), new FrmCheck7(), new FrmCheck8() };
+        private readonly CheckForm[] CheckForms = { new FrmCheck1(), new FrmCheck3(), new FrmCheck4(), new FrmCheck5(), new FrmCheck6(), new FrmCheck7(), new FrmCheck8() };
         private XmlDocument TenderZB;
         private XmlDocument TenderTB;
 
