@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars.Navigation;
@@ -13,6 +14,7 @@ namespace TenderInspectionTool
         private readonly CheckForm[] CheckForms = { new FrmCheck1(), new FrmCheck3(), new FrmCheck4(), new FrmCheck5(), new FrmCheck6(), new FrmCheck7(), new FrmCheck8() };
         private XmlDocument TenderZB;
         private XmlDocument TenderTB;
+        private string FileTB;
 
         public MainForm()
         {
@@ -81,6 +83,34 @@ namespace TenderInspectionTool
 
             TenderZB = DocumentZB;
             TenderTB = DocumentTB;
+            this.FileTB = FileTB;
+            return RunChecks();
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == CheckForm.WM_USER_CorrectingTender)
+            {
+                string FormName = Marshal.PtrToStringBSTR(m.WParam);
+                Marshal.FreeBSTR(m.WParam);
+                foreach (string message in CorrectTender(FormName, m.LParam.ToInt32()))
+                {
+                    MessageBox.Show(message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+            else
+            {
+                base.WndProc(ref m);
+            }
+        }
+
+        /// <summary>
+        /// 由检测窗体按纠错参数纠正投标文件，写回投标文件后重新执行全部检测
+        /// </summary>
+        internal List<string> CorrectTender(string FormName, int CorrectionParameter)
+        {
+            CheckForms.Single(form => form.Name == FormName).Check(TenderZB, TenderTB, CorrectionParameter);
+            TenderTB.Save(FileTB);
             return RunChecks();
         }
 
