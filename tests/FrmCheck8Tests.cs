@@ -38,34 +38,30 @@ namespace TenderInspectionTool.Tests
             }
         }
 
+        private static void AssertFee(string xpath, string value, string fee, bool passed, string hint)
+        {
+            XmlDocument tb = Tender.TB();
+            tb.Set(xpath, value);
+            using (FrmCheck8 form = new FrmCheck8())
+            {
+                Assert.Equal(passed, form.Check(Tender.ZB(), tb));
+                Assert.Equal(hint, Fees(form)[fee].Value("Hint"));
+            }
+        }
+
         [Fact]
         public void ASafetyFeeBelowTheComputedOneIsAnErrorAndAboveItAWarning()
         {
-            foreach (var (amount, passed, hint) in new[] { ("350.00", false, "错误：安全生产措施费有误差！"), ("360.00", true, "警告：安全生产措施费有误差！") })
-            {
-                XmlDocument tb = Tender.TB();
-                tb.Set("//费用子目[@名称='安全生产措施费']/@合价", amount);
-                using (FrmCheck8 form = new FrmCheck8())
-                {
-                    Assert.Equal(passed, form.Check(Tender.ZB(), tb));
-                    Assert.Equal(hint, Fees(form)["安全生产措施费"].Value("Hint"));
-                }
-            }
+            AssertFee("//费用子目[@名称='安全生产措施费']/@合价", "350.00", "安全生产措施费", false, "错误：安全生产措施费有误差！");
+            AssertFee("//费用子目[@名称='安全生产措施费']/@合价", "360.00", "安全生产措施费", true, "警告：安全生产措施费有误差！");
         }
 
         [Fact]
         public void ABidTotalOffByABasisPointFractionIsAWarningFromFourTenthsAndAnErrorFromSixTenths()
         {
-            foreach (var (total, passed, hint) in new[] { ("31174.63", true, "警告：投标报价有误差！"), ("31174.30", false, "错误：投标报价有误差！"), ("31175.00", true, "") })
-            {
-                XmlDocument tb = Tender.TB();
-                tb.Set("//投标总价", total);
-                using (FrmCheck8 form = new FrmCheck8())
-                {
-                    Assert.Equal(passed, form.Check(Tender.ZB(), tb));
-                    Assert.Equal(hint, Fees(form)["示例综合楼工程"].Value("Hint"));
-                }
-            }
+            AssertFee("//投标总价", "31175.00", "示例综合楼工程", true, "");
+            AssertFee("//投标总价", "31174.63", "示例综合楼工程", true, "警告：投标报价有误差！");
+            AssertFee("//投标总价", "31174.30", "示例综合楼工程", false, "错误：投标报价有误差！");
         }
 
         [Fact]
