@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars.Navigation;
@@ -56,19 +58,40 @@ namespace TenderInspectionTool.Tests
             }
         }
 
+        private class Window : MainForm
+        {
+            public void Receive(Message m)
+            {
+                WndProc(ref m);
+            }
+        }
+
+        [Fact]
+        public void MonosMouseEnterUnderTheSameNumberIsNoCorrection()
+        {
+            using (Window form = new Window())
+            {
+                bool entered = false;
+                form.MouseEnter += (sender, e) => entered = true;
+                form.Receive(Message.Create(form.Handle, CheckForm.WM_USER_CorrectingTender, IntPtr.Zero, IntPtr.Zero));
+                Assert.True(entered);
+                Assert.Empty(form.Inspect(Tender.DataFile("招标.xml"), Tender.DataFile("投标.xml")));
+            }
+        }
+
         [Fact]
         public void TheMainWindowWritesTheCorrectedBidBackAndChecksAgain()
         {
             XmlDocument tb = Tender.TB();
             tb.Set(Item + "/项目名称", "场地平整");
             string file = Tender.Save(tb, "投标.xml");
-            using (MainForm form = new MainForm())
+            using (Window form = new Window())
             {
                 form.Inspect(Tender.DataFile("招标.xml"), file);
                 TabPage page = ((TabPane)form.Controls["tabPane1"]).TabPages["FrmCheck3"];
                 Assert.Equal("清单符合性检查（错误 1，警告 0）", page.Text);
 
-                Assert.Empty(form.CorrectTender("FrmCheck3", 1));
+                form.Receive(Message.Create(form.Handle, CheckForm.WM_USER_CorrectingTender, Marshal.StringToBSTR("FrmCheck3"), new IntPtr(1)));
                 XmlDocument saved = new XmlDocument();
                 saved.Load(file);
                 Assert.Equal("平整场地", saved.SelectSingleNode(Item + "/项目名称").InnerText);

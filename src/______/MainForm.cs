@@ -89,7 +89,7 @@ namespace TenderInspectionTool
 
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == CheckForm.WM_USER_CorrectingTender)
+            if (m.Msg == CheckForm.WM_USER_CorrectingTender && m.WParam != IntPtr.Zero)
             {
                 string FormName = Marshal.PtrToStringBSTR(m.WParam);
                 Marshal.FreeBSTR(m.WParam);
