@@ -87,6 +87,14 @@ namespace TenderInspectionTool.Tests
                 Assert.Equal("错误：综合合价计算错误[11.50*100=1150.00];", Tender.Hints(form, "treeListFBFX", "FBFX", "F1")["010101001001"]);
                 Assert.Equal("", Tender.Hints(form, "treeListFBFX", "FBFX", "F1")["010401001001"]);
             }
+
+            tb = Tender.TB();
+            tb.Set("//费用汇总/措施清单合计/其中安全生产措施费", "360.00");
+            using (FrmCheck6 form = new FrmCheck6())
+            {
+                Assert.False(form.Check(Tender.ZB(), tb));
+                Assert.Equal("错误：金额合计错误[354.01];", Tender.Nodes(Tender.TreeList(form, "treeListFYHZ")).Single(node => node.Value("F2") == "其中安全生产措施费").Value("Hint"));
+            }
         }
 
         [Fact]

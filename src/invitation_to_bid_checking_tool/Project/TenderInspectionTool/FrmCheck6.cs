@@ -499,7 +499,7 @@ namespace TenderInspectionTool
             XmlNode node1 = node.SelectSingleNode("其中安全生产措施费");
             fyID = currentID++;
             msg = CheckFYHZ_CSXM(TenderTB, node1.InnerText, out zgj, "安全生产措施费");
-            SummaryDataContext.Rows.Add(false, NodeID, fyID, true, "", "CSXM",
+            SummaryDataContext.Rows.Add(false, NodeID, fyID, string.IsNullOrEmpty(msg), msg, "CSXM",
                 "", node1.Name, node1.InnerText, zgj);
 
             node = TenderTB.SelectSingleNode("//费用汇总/其他清单合计");
