@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 public static class ExpressionEvaluator
 {
@@ -10,7 +11,7 @@ public static class ExpressionEvaluator
         {
             ParseNumber = s =>
             {
-                if (double.TryParse(s, out double val)) return val;
+                if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double val)) return val;
                 throw new FormatException($"无效的数字格式: {s}");
             },
             ZeroCheck = val => Math.Abs(val) < 1e-10,
@@ -27,7 +28,7 @@ public static class ExpressionEvaluator
         {
             ParseNumber = s =>
             {
-                if (decimal.TryParse(s, out decimal val)) return val;
+                if (decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal val)) return val;
                 throw new FormatException($"无效的数字格式: {s}");
             },
             ZeroCheck = val => val == 0,
@@ -117,6 +118,13 @@ public static class ExpressionEvaluator
                     throw new SyntaxException("缺少右括号 ')'");
                 _pos++;
                 return result;
+            }
+
+            // 负号
+            if (c == '-')
+            {
+                _pos++;
+                return Subtract(default(T), ParsePrimary());
             }
 
             // 数字

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraTreeList.Nodes;
@@ -54,6 +56,23 @@ namespace TenderInspectionTool.Tests
         {
             AssertFee("//费用子目[@名称='安全生产措施费']/@合价", "350.00", "安全生产措施费", false, "错误：安全生产措施费有误差！");
             AssertFee("//费用子目[@名称='安全生产措施费']/@合价", "360.00", "安全生产措施费", true, "警告：安全生产措施费有误差！");
+        }
+
+        [Fact]
+        public void TheFeeExpressionsReadADecimalPointInEveryCultureAndNegativeOperands()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(1.5m, ExpressionEvaluator.Evaluate("1.5", new Dictionary<string, decimal>()));
+                Assert.Equal(1.5, ExpressionEvaluator.Evaluate("1.5", new Dictionary<string, double>()));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(2m, ExpressionEvaluator.Evaluate("-人工费*-2+-1", new Dictionary<string, decimal>() { { "人工费", 1.5m } }));
         }
 
         [Fact]
