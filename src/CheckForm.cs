@@ -14,7 +14,6 @@ namespace TenderInspectionTool
 
     public partial class CheckForm : Form
     {
-        private const int WM_USER_CORRECTINGTENDER = 0x0400 + 1;
         private const int HWND_BROADCAST = 0xffff;
 
         public const int WM_USER_CorrectingTender = 0x0401;
@@ -28,10 +27,6 @@ namespace TenderInspectionTool
 
         [DllImport("User32.dll")]
         static extern int FindWindow(string lpClassName, string lpWindowName);
-
-        private void Test()
-        {
-        }
 
         public CheckForm()
         {
@@ -55,7 +50,7 @@ namespace TenderInspectionTool
 
         public virtual int GetErrorNumber()
         {
-            if ((DataContext != null))
+            if (DataContext != null)
             {
                 return DataContext.Select("NOT Passed").Count();
             }
@@ -67,7 +62,7 @@ namespace TenderInspectionTool
 
         public virtual int GetWarningNumber()
         {
-            if ((DataContext != null))
+            if (DataContext != null)
             {
                 return DataContext.Select("Hint LIKE '%警告%'").Count();
             }
@@ -137,7 +132,7 @@ namespace TenderInspectionTool
 
             if (checkEdit.Tag != null && checkEdit.Tag.GetType() == typeof(TreeList))
             {
-                TreeList treeList = (sender as CheckEdit).Tag as TreeList;
+                TreeList treeList = checkEdit.Tag as TreeList;
 
                 if (treeList.Tag != null && treeList.Tag.GetType() == typeof(TreeListFilterArgs))
                 {
