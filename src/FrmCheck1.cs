@@ -45,7 +45,7 @@ namespace TenderInspectionTool
             string Z_编码;
             string Z_名称;
             string Z_定额专业;
-            string Z_省;
+            string Z_工程所在地;
             string T_编码;
             string T_名称;
             string T_定额专业;
@@ -71,18 +71,18 @@ namespace TenderInspectionTool
             DataContext.Rows.Add(false, 0, pidxm, String.IsNullOrWhiteSpace(hint), hint, "XM", Z_编码, Z_名称, "", "", T_编码, T_名称, "", "");
            
 
-            XmlNodeList nodeListZDXMZ = TenderZB.SelectNodes("//总工程/单项工程");
-            XmlNodeList nodeListTDXMZ = TenderTB.SelectNodes("//总工程/单项工程");
+            XmlNodeList nodeListZDXGC = TenderZB.SelectNodes("//总工程/单项工程");
+            XmlNodeList nodeListTDXGC = TenderTB.SelectNodes("//总工程/单项工程");
 
-            for (int i = 0; i < Math.Max(nodeListZDXMZ.Count, nodeListTDXMZ.Count); i++)
+            for (int i = 0; i < Math.Max(nodeListZDXGC.Count, nodeListTDXGC.Count); i++)
             {
 
 
-                Z_编码 = nodeListZDXMZ[i] == null ? "" : nodeListZDXMZ[i].Attributes["编码"].Value;
-                Z_名称 = nodeListZDXMZ[i] == null ? "" : nodeListZDXMZ[i].Attributes["名称"].Value;
+                Z_编码 = nodeListZDXGC[i] == null ? "" : nodeListZDXGC[i].Attributes["编码"].Value;
+                Z_名称 = nodeListZDXGC[i] == null ? "" : nodeListZDXGC[i].Attributes["名称"].Value;
 
-                T_编码 = nodeListTDXMZ[i] == null ? "" : nodeListTDXMZ[i].Attributes["编码"].Value;
-                T_名称 = nodeListTDXMZ[i] == null ? "" : nodeListTDXMZ[i].Attributes["名称"].Value;
+                T_编码 = nodeListTDXGC[i] == null ? "" : nodeListTDXGC[i].Attributes["编码"].Value;
+                T_名称 = nodeListTDXGC[i] == null ? "" : nodeListTDXGC[i].Attributes["名称"].Value;
 
                 hint = "";
                 if (!String.Equals(Z_编码, T_编码))
@@ -96,8 +96,8 @@ namespace TenderInspectionTool
                 pidDXGC = ID++;
                 DataContext.Rows.Add(false, pidxm, pidDXGC, String.IsNullOrWhiteSpace(hint), hint, "XM", Z_编码, Z_名称, "", "", T_编码, T_名称, "", "");
 
-                XmlNodeList nodeListZ = nodeListZDXMZ[i] == null ? null : nodeListZDXMZ[i].SelectNodes("单位工程");
-                XmlNodeList nodeListT = nodeListTDXMZ[i] == null ? null : nodeListTDXMZ[i].SelectNodes("单位工程");
+                XmlNodeList nodeListZ = nodeListZDXGC[i] == null ? null : nodeListZDXGC[i].SelectNodes("单位工程");
+                XmlNodeList nodeListT = nodeListTDXGC[i] == null ? null : nodeListTDXGC[i].SelectNodes("单位工程");
 
                 for (int j = 0; j < Math.Max((nodeListZ == null ? 0 : nodeListZ.Count), (nodeListT == null ? 0 : nodeListT.Count)); j++)
                 {
@@ -106,7 +106,7 @@ namespace TenderInspectionTool
                     Z_编码 = nodeListZ == null || nodeListZ[j] == null ? "" : nodeListZ[j].Attributes["编码"].Value;
                     Z_名称 = nodeListZ == null || nodeListZ[j] == null ? "" : nodeListZ[j].Attributes["名称"].Value;
                     Z_定额专业 = nodeListZ == null || nodeListZ[j] == null ? "" : nodeListZ[j].Attributes["定额专业"].Value;
-                    Z_省 = nodeListZ == null || nodeListZ[j] == null ? "" : nodeListZ[j].Attributes["工程所在地"].Value;
+                    Z_工程所在地 = nodeListZ == null || nodeListZ[j] == null ? "" : nodeListZ[j].Attributes["工程所在地"].Value;
 
                     T_编码 = nodeListT == null || nodeListT[j] == null ? "" : nodeListT[j].Attributes["编码"].Value;
                     T_名称 = nodeListT == null || nodeListT[j] == null ? "" : nodeListT[j].Attributes["名称"].Value;
@@ -127,12 +127,12 @@ namespace TenderInspectionTool
                         hint += "定额专业不一致！";
 
                     }
-                    if (!String.Equals(Z_省, T_工程所在地))
+                    if (!String.Equals(Z_工程所在地, T_工程所在地))
                     {
                         hint += "工程所在地不一致！";
                     }
 
-                    DataContext.Rows.Add(false, pidDXGC, pidDWGC, String.IsNullOrWhiteSpace(hint), hint, "DW", Z_编码, Z_名称, Z_定额专业, Z_省, T_编码, T_名称, T_定额专业, T_工程所在地);
+                    DataContext.Rows.Add(false, pidDXGC, pidDWGC, String.IsNullOrWhiteSpace(hint), hint, "DW", Z_编码, Z_名称, Z_定额专业, Z_工程所在地, T_编码, T_名称, T_定额专业, T_工程所在地);
                 }
             }
 
@@ -144,7 +144,7 @@ namespace TenderInspectionTool
 
             treeListXMJG.DataSource = DataContext;
             treeListXMJG.ExpandAll();
-            return GetErrorNumber() == 0 ? true : false;
+            return GetErrorNumber() == 0;
         }
         public override void Clear() { treeListXMJG.DataSource = null; }
     }

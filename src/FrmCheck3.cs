@@ -195,27 +195,27 @@ namespace TenderInspectionTool
             node_id_xm = id++;
             DataContext.Rows.Add(true, 0, node_id_xm, true, "", "XM", ":", "", TenderTB.SelectSingleNode("//基本信息").Attributes["项目名称"].Value);
 
-            XmlNodeList nodeList_2_dx = TenderZB.SelectNodes("//总工程/单项工程"), nodeList_3_dx = TenderTB.SelectNodes("//总工程/单项工程"), nodeList_2_dw, nodeList_3_dw, nodeList_2_qd, nodeList_3_csxm;
+            XmlNodeList nodeListZB_dx = TenderZB.SelectNodes("//总工程/单项工程"), nodeListTB_dx = TenderTB.SelectNodes("//总工程/单项工程"), nodeListZB_dw, nodeListTB_dw, nodeListZB_qd, nodeListZB_csxm;
             int index_search;
-            for (int i = 0; i < nodeList_3_dx.Count; i++)
+            for (int i = 0; i < nodeListTB_dx.Count; i++)
             {
                 node_id_dx = id++;
-                DataContext.Rows.Add(true, node_id_xm, node_id_dx, true, "", "DX", ":", "", nodeList_3_dx[i].Attributes["名称"].Value);
+                DataContext.Rows.Add(true, node_id_xm, node_id_dx, true, "", "DX", ":", "", nodeListTB_dx[i].Attributes["名称"].Value);
 
-                nodeList_2_dw = nodeList_2_dx[i].SelectNodes("单位工程");
-                nodeList_3_dw = nodeList_3_dx[i].SelectNodes("单位工程");
-                for (int j = 0; j < nodeList_3_dw.Count; j++)
+                nodeListZB_dw = nodeListZB_dx[i].SelectNodes("单位工程");
+                nodeListTB_dw = nodeListTB_dx[i].SelectNodes("单位工程");
+                for (int j = 0; j < nodeListTB_dw.Count; j++)
                 {
                     node_id_dw = id++;
-                    DataContext.Rows.Add(true, node_id_dx, node_id_dw, true, "", "DW", ":", "", nodeList_3_dw[j].Attributes["名称"].Value);
+                    DataContext.Rows.Add(true, node_id_dx, node_id_dw, true, "", "DW", ":", "", nodeListTB_dw[j].Attributes["名称"].Value);
 
                     serachIndexs.Clear();
                     int index_cur = -1;
-                    nodeList_2_qd = nodeList_2_dw[j].SelectNodes("分部分项工程量清单/清单子目");
-                    foreach (XmlNode node_3 in nodeList_3_dw[j].SelectNodes("分部分项工程量清单/清单子目"))
+                    nodeListZB_qd = nodeListZB_dw[j].SelectNodes("分部分项工程量清单/清单子目");
+                    foreach (XmlNode nodeTB in nodeListTB_dw[j].SelectNodes("分部分项工程量清单/清单子目"))
                     {
                         index_cur++;
-                        index_search = Search(node_3, nodeList_2_qd, serachIndexs);
+                        index_search = Search(nodeTB, nodeListZB_qd, serachIndexs);
                         if (index_search == -1)
                         {
                             hint = "多项！";
@@ -223,21 +223,21 @@ namespace TenderInspectionTool
                         else
                         {
                             serachIndexs.Add(index_search);
-                            hint = CompareFBFXQD(nodeList_2_qd[index_search], node_3);
+                            hint = CompareFBFXQD(nodeListZB_qd[index_search], nodeTB);
                         }
                         DataContext.Rows.Add(false, node_id_dw, id++, string.IsNullOrWhiteSpace(hint) || hint.StartsWith("警告"), hint, "FBFX", string.Format("{0}:{1}", index_cur, index_search),
-                            node_3.SelectSingleNode("专业").InnerText, node_3.SelectSingleNode("项目编码").InnerText, node_3.SelectSingleNode("项目名称").InnerText,
-                            node_3.SelectSingleNode("计量单位").InnerText, node_3.SelectSingleNode("工程数量").InnerText, node_3.SelectSingleNode("项目特征").InnerText,
-                            GetFBFXQD_J(node_3), node_3.SelectSingleNode("措施项目").InnerText);
+                            nodeTB.SelectSingleNode("专业").InnerText, nodeTB.SelectSingleNode("项目编码").InnerText, nodeTB.SelectSingleNode("项目名称").InnerText,
+                            nodeTB.SelectSingleNode("计量单位").InnerText, nodeTB.SelectSingleNode("工程数量").InnerText, nodeTB.SelectSingleNode("项目特征").InnerText,
+                            GetFBFXQD_J(nodeTB), nodeTB.SelectSingleNode("措施项目").InnerText);
                     }
-                    for (int k = 0; k < nodeList_2_qd.Count; k++)
+                    for (int k = 0; k < nodeListZB_qd.Count; k++)
                     {
                         if (!serachIndexs.Contains(k))
                         {
                             DataContext.Rows.Add(false, node_id_dw, id++, false, "缺项！", "FBFX", string.Format("{0}:{1}", -1, k),
-                                nodeList_2_qd[k].SelectSingleNode("专业").InnerText, nodeList_2_qd[k].SelectSingleNode("项目编码").InnerText, nodeList_2_qd[k].SelectSingleNode("项目名称").InnerText,
-                                nodeList_2_qd[k].SelectSingleNode("计量单位").InnerText, nodeList_2_qd[k].SelectSingleNode("工程数量").InnerText, nodeList_2_qd[k].SelectSingleNode("项目特征").InnerText,
-                                GetFBFXQD_J(nodeList_2_qd[k]), nodeList_2_qd[k].SelectSingleNode("措施项目").InnerText);
+                                nodeListZB_qd[k].SelectSingleNode("专业").InnerText, nodeListZB_qd[k].SelectSingleNode("项目编码").InnerText, nodeListZB_qd[k].SelectSingleNode("项目名称").InnerText,
+                                nodeListZB_qd[k].SelectSingleNode("计量单位").InnerText, nodeListZB_qd[k].SelectSingleNode("工程数量").InnerText, nodeListZB_qd[k].SelectSingleNode("项目特征").InnerText,
+                                GetFBFXQD_J(nodeListZB_qd[k]), nodeListZB_qd[k].SelectSingleNode("措施项目").InnerText);
                         }
                     }
                 }
@@ -245,11 +245,11 @@ namespace TenderInspectionTool
 
             serachIndexs.Clear();
             int index_cur_ = -1;
-            nodeList_3_csxm = TenderZB.SelectNodes("//总工程/措施项目清单/措施子目");
-            foreach (XmlNode node_3 in TenderTB.SelectNodes("//总工程/措施项目清单/措施子目"))
+            nodeListZB_csxm = TenderZB.SelectNodes("//总工程/措施项目清单/措施子目");
+            foreach (XmlNode nodeTB in TenderTB.SelectNodes("//总工程/措施项目清单/措施子目"))
             {
                 index_cur_++;
-                index_search = Search(node_3, nodeList_3_csxm, serachIndexs);
+                index_search = Search(nodeTB, nodeListZB_csxm, serachIndexs);
                 if (index_search == -1)
                 {
                     hint = "警告：多项！";
@@ -257,20 +257,20 @@ namespace TenderInspectionTool
                 else
                 {
                     serachIndexs.Add(index_search);
-                    hint = CompareCSQD(nodeList_3_csxm[index_search], node_3);
+                    hint = CompareCSQD(nodeListZB_csxm[index_search], nodeTB);
                 }
                 DataContext.Rows.Add(false, node_id_xm, id++, string.IsNullOrWhiteSpace(hint) || hint.StartsWith("警告"), hint, "CSXM", string.Format("{0}:{1}", index_cur_, index_search),
-                    node_3.SelectSingleNode("专业")?.InnerText, node_3.SelectSingleNode("项目编码").InnerText, node_3.SelectSingleNode("项目名称").InnerText,
-                    node_3.SelectSingleNode("计量单位").InnerText, node_3.SelectSingleNode("工程数量").InnerText, node_3.SelectSingleNode("项目特征描述").InnerText);
+                    nodeTB.SelectSingleNode("专业")?.InnerText, nodeTB.SelectSingleNode("项目编码").InnerText, nodeTB.SelectSingleNode("项目名称").InnerText,
+                    nodeTB.SelectSingleNode("计量单位").InnerText, nodeTB.SelectSingleNode("工程数量").InnerText, nodeTB.SelectSingleNode("项目特征描述").InnerText);
             }
-            for (int l = 0; l < nodeList_3_csxm.Count; l++)
+            for (int l = 0; l < nodeListZB_csxm.Count; l++)
             {
                 if (!serachIndexs.Contains(l))
                 {
-                    hint = string.Equals("安全生产措施费", nodeList_3_csxm[l].SelectSingleNode("措施类别").InnerText) ? "缺项！" : "警告：缺项！";
+                    hint = string.Equals("安全生产措施费", nodeListZB_csxm[l].SelectSingleNode("措施类别").InnerText) ? "缺项！" : "警告：缺项！";
                     DataContext.Rows.Add(false, node_id_xm, id++, string.IsNullOrWhiteSpace(hint) || hint.StartsWith("警告"), hint, "CSXM", string.Format("{0}:{1}", -1, l),
-                        nodeList_3_csxm[l].SelectSingleNode("专业")?.InnerText, nodeList_3_csxm[l].SelectSingleNode("项目编码").InnerText, nodeList_3_csxm[l].SelectSingleNode("项目名称").InnerText,
-                        nodeList_3_csxm[l].SelectSingleNode("计量单位").InnerText, nodeList_3_csxm[l].SelectSingleNode("工程数量").InnerText, nodeList_3_csxm[l].SelectSingleNode("项目特征描述").InnerText);
+                        nodeListZB_csxm[l].SelectSingleNode("专业")?.InnerText, nodeListZB_csxm[l].SelectSingleNode("项目编码").InnerText, nodeListZB_csxm[l].SelectSingleNode("项目名称").InnerText,
+                        nodeListZB_csxm[l].SelectSingleNode("计量单位").InnerText, nodeListZB_csxm[l].SelectSingleNode("工程数量").InnerText, nodeListZB_csxm[l].SelectSingleNode("项目特征描述").InnerText);
                 }
             }
         }
@@ -320,8 +320,8 @@ namespace TenderInspectionTool
                 return;
             }
 
-            int.TryParse((sender as Control).Tag.ToString(), out int node_2_3);
-            CorrectingTender(node_2_3);
+            int.TryParse((sender as Control).Tag.ToString(), out int para);
+            CorrectingTender(para);
         }
 
         private void treeListFBFX_CustomNodeCellEdit(object sender, GetCustomNodeCellEditEventArgs e)
