@@ -14,20 +14,17 @@ namespace TenderInspectionTool
         {
             DataContext.Clear();
             int index = 1;
-            int num2 = -1;
-            XmlNodeList serverRows;
-            List<int> currentRows = new List<int>();
+            XmlNodeList ZBNodes;
+            List<int> searchIndexes = new List<int>();
             string message;
-            string newValue_PSCL;
-            string newValue_ZGCL;
-            currentRows.Clear();
-            num2 = -1;
-            serverRows = TenderZB.SelectNodes("//评审材料/评审材料子目");
+            string quantityRange;
+            string priceRange;
+            searchIndexes.Clear();
+            ZBNodes = TenderZB.SelectNodes("//评审材料/评审材料子目");
             foreach (XmlNode node in TenderTB.SelectNodes("//评审材料/评审材料子目"))
             {
-                num2++;
-                int num = SearchPSCL_ZGCL(node, serverRows, currentRows);
-                if (num == -1)
+                int zbIndex = SearchPSCL_ZGCL(node, ZBNodes, searchIndexes);
+                if (zbIndex == -1)
                 {
                     message = "多项！";
                     DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "PSCL",
@@ -36,28 +33,26 @@ namespace TenderInspectionTool
                     continue;
                 }
                 else
-                    currentRows.Add(num);
-                message = ComparePSCL(serverRows[num], node, out newValue_PSCL, out newValue_ZGCL);
+                    searchIndexes.Add(zbIndex);
+                message = ComparePSCL(ZBNodes[zbIndex], node, out quantityRange, out priceRange);
                 DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "PSCL",
                     node.Attributes["编码"].Value, node.Attributes["名称"].Value, node.Attributes["规格型号"].Value, node.Attributes["单位"].Value, node.Attributes["类别细分"].Value, node.Attributes["进项税率"].Value,
-                    serverRows[num].Attributes["数量"].Value, serverRows[num].Attributes["评审参考价"].Value, node.Attributes["数量"].Value, node.Attributes["评审参考价"].Value, node.Attributes["市场单价"].Value,
-                    newValue_PSCL, newValue_ZGCL);
+                    ZBNodes[zbIndex].Attributes["数量"].Value, ZBNodes[zbIndex].Attributes["评审参考价"].Value, node.Attributes["数量"].Value, node.Attributes["评审参考价"].Value, node.Attributes["市场单价"].Value,
+                    quantityRange, priceRange);
             }
-            for (int i = 0; i < serverRows.Count; i++)
-                if (!currentRows.Contains(i))
+            for (int i = 0; i < ZBNodes.Count; i++)
+                if (!searchIndexes.Contains(i))
                 {
                     DataContext.Rows.Add(false, 0, index++, false, "缺项！", "PSCL",
-                        serverRows[i].Attributes["编码"].Value, serverRows[i].Attributes["名称"].Value, serverRows[i].Attributes["规格型号"].Value, serverRows[i].Attributes["单位"].Value, serverRows[i].Attributes["类别细分"].Value, serverRows[i].Attributes["进项税率"].Value,
-                        serverRows[i].Attributes["数量"].Value, serverRows[i].Attributes["评审参考价"].Value);
+                        ZBNodes[i].Attributes["编码"].Value, ZBNodes[i].Attributes["名称"].Value, ZBNodes[i].Attributes["规格型号"].Value, ZBNodes[i].Attributes["单位"].Value, ZBNodes[i].Attributes["类别细分"].Value, ZBNodes[i].Attributes["进项税率"].Value,
+                        ZBNodes[i].Attributes["数量"].Value, ZBNodes[i].Attributes["评审参考价"].Value);
                 }
-            currentRows.Clear();
-            num2 = -1;
-            serverRows = TenderZB.SelectNodes("//暂定材料/材料子目");
+            searchIndexes.Clear();
+            ZBNodes = TenderZB.SelectNodes("//暂定材料/材料子目");
             foreach (XmlNode node in TenderTB.SelectNodes("//暂定材料/材料子目"))
             {
-                num2++;
-                int num = SearchPSCL_ZGCL(node, serverRows, currentRows);
-                if (num == -1)
+                int zbIndex = SearchPSCL_ZGCL(node, ZBNodes, searchIndexes);
+                if (zbIndex == -1)
                 {
                     message = "多项！";
                     DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "ZGCL",
@@ -66,71 +61,67 @@ namespace TenderInspectionTool
                     continue;
                 }
                 else
-                    currentRows.Add(num);
-                message = CompareZGCL(serverRows[num], node, out newValue_ZGCL);
+                    searchIndexes.Add(zbIndex);
+                message = CompareZGCL(ZBNodes[zbIndex], node, out quantityRange);
                 DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "ZGCL",
                     node.Attributes["编码"].Value, node.Attributes["名称"].Value, node.Attributes["规格型号"].Value, node.Attributes["单位"].Value, node.Attributes["类别细分"].Value,
-                    node.Attributes["进项税率"].Value, serverRows[num].Attributes["数量"].Value, serverRows[num].Attributes["评审参考价"].Value, node.Attributes["数量"].Value,
-                    node.Attributes["评审参考价"].Value, node.Attributes["市场单价"].Value, newValue_ZGCL);
+                    node.Attributes["进项税率"].Value, ZBNodes[zbIndex].Attributes["数量"].Value, ZBNodes[zbIndex].Attributes["评审参考价"].Value, node.Attributes["数量"].Value,
+                    node.Attributes["评审参考价"].Value, node.Attributes["市场单价"].Value, quantityRange);
             }
-            for (int i = 0; i < serverRows.Count; i++)
-                if (!currentRows.Contains(i))
+            for (int i = 0; i < ZBNodes.Count; i++)
+                if (!searchIndexes.Contains(i))
                 {
                     DataContext.Rows.Add(false, 0, index++, false, "缺项！", "ZGCL",
-                        serverRows[i].Attributes["编码"].Value, serverRows[i].Attributes["名称"].Value, serverRows[i].Attributes["规格型号"].Value, serverRows[i].Attributes["单位"].Value, serverRows[i].Attributes["类别细分"].Value, serverRows[i].Attributes["进项税率"].Value,
-                        serverRows[i].Attributes["数量"].Value, serverRows[i].Attributes["评审参考价"].Value);
+                        ZBNodes[i].Attributes["编码"].Value, ZBNodes[i].Attributes["名称"].Value, ZBNodes[i].Attributes["规格型号"].Value, ZBNodes[i].Attributes["单位"].Value, ZBNodes[i].Attributes["类别细分"].Value, ZBNodes[i].Attributes["进项税率"].Value,
+                        ZBNodes[i].Attributes["数量"].Value, ZBNodes[i].Attributes["评审参考价"].Value);
                 }
-            currentRows.Clear();
-            num2 = -1;
-            serverRows = TenderZB.SelectNodes("//发包人提供材料和工程设备/发包人提供材料和工程设备子目");
+            searchIndexes.Clear();
+            ZBNodes = TenderZB.SelectNodes("//发包人提供材料和工程设备/发包人提供材料和工程设备子目");
             foreach (XmlNode node in TenderTB.SelectNodes("//发包人提供材料和工程设备/发包人提供材料和工程设备子目"))
             {
-                num2++;
-                int num = SearchFBCL_CBCL(node, serverRows, currentRows);
-                if (num == -1)
+                int zbIndex = SearchFBCL_CBCL(node, ZBNodes, searchIndexes);
+                if (zbIndex == -1)
                     message = "多项！";
                 else
                 {
-                    currentRows.Add(num);
-                    message = CompareFBCL(serverRows[num], node);
+                    searchIndexes.Add(zbIndex);
+                    message = CompareFBCL(ZBNodes[zbIndex], node);
                 }
                 DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "FBCL",
                     node.Attributes["序号"].Value, node.Attributes["材料号"].Value, node.Attributes["名称"].Value, node.Attributes["规格型号"].Value, node.Attributes["单位"].Value, node.Attributes["甲供数量"].Value, node.Attributes["单价"].Value, node.Attributes["进项税率"].Value,
                     node.Attributes["有效损耗率"].Value, "", node.Attributes["甲供材料分类"].Value, node.Attributes["备注"].Value, node.Attributes["有效损耗率"].Value);
             }
-            for (int i = 0; i < serverRows.Count; i++)
-                if (!currentRows.Contains(i))
+            for (int i = 0; i < ZBNodes.Count; i++)
+                if (!searchIndexes.Contains(i))
                 {
                     DataContext.Rows.Add(false, 0, index++, false, "缺项！", "FBCL",
-                        serverRows[i].Attributes["序号"].Value, serverRows[i].Attributes["材料号"].Value, serverRows[i].Attributes["名称"].Value, serverRows[i].Attributes["规格型号"].Value, serverRows[i].Attributes["单位"].Value, serverRows[i].Attributes["甲供数量"].Value, serverRows[i].Attributes["单价"].Value,
-                            serverRows[i].Attributes["进项税率"].Value, serverRows[i].Attributes["有效损耗率"].Value, "", serverRows[i].Attributes["甲供材料分类"].Value, serverRows[i].Attributes["备注"].Value);
+                        ZBNodes[i].Attributes["序号"].Value, ZBNodes[i].Attributes["材料号"].Value, ZBNodes[i].Attributes["名称"].Value, ZBNodes[i].Attributes["规格型号"].Value, ZBNodes[i].Attributes["单位"].Value, ZBNodes[i].Attributes["甲供数量"].Value, ZBNodes[i].Attributes["单价"].Value,
+                            ZBNodes[i].Attributes["进项税率"].Value, ZBNodes[i].Attributes["有效损耗率"].Value, "", ZBNodes[i].Attributes["甲供材料分类"].Value, ZBNodes[i].Attributes["备注"].Value);
                 }
-            currentRows.Clear();
-            num2 = -1;
-            serverRows = TenderZB.SelectNodes("//承包人主要材料造价信息差额调整法/承包人主要材料造价信息差额调整法子目");
+            searchIndexes.Clear();
+            ZBNodes = TenderZB.SelectNodes("//承包人主要材料造价信息差额调整法/承包人主要材料造价信息差额调整法子目");
             foreach (XmlNode node in TenderTB.SelectNodes("//承包人主要材料造价信息差额调整法/承包人主要材料造价信息差额调整法子目"))
             {
-                num2++;
-                int num = SearchFBCL_CBCL(node, serverRows, currentRows);
-                if (num == -1)
+                int zbIndex = SearchFBCL_CBCL(node, ZBNodes, searchIndexes);
+                if (zbIndex == -1)
                 {
                     message = "多项！";
-                    newValue_PSCL = "";
+                    quantityRange = "";
                 }
                 else
                 {
-                    currentRows.Add(num);
-                    message = CompareCBCL(serverRows[num], node, out newValue_PSCL);
+                    searchIndexes.Add(zbIndex);
+                    message = CompareCBCL(ZBNodes[zbIndex], node, out quantityRange);
                 }
                 DataContext.Rows.Add(false, 0, index++, string.IsNullOrWhiteSpace(message) || message.StartsWith("警告"), message, "CBCL",
                     node.Attributes["序号"].Value, node.Attributes["材料编码"].Value, node.Attributes["名称"].Value, node.Attributes["规格型号"].Value, node.Attributes["单位"].Value, node.Attributes["数量"].Value, node.Attributes["风险系数"].Value, node.Attributes["基准单价"].Value, node.Attributes["备注"].Value,
-                    newValue_PSCL);
+                    quantityRange);
             }
-            for (int i = 0; i < serverRows.Count; i++)
-                if (!currentRows.Contains(i))
+            for (int i = 0; i < ZBNodes.Count; i++)
+                if (!searchIndexes.Contains(i))
                 {
                     DataContext.Rows.Add(false, 0, index++, false, "缺项！", "CBCL",
-                        serverRows[i].Attributes["序号"].Value, serverRows[i].Attributes["材料编码"].Value, serverRows[i].Attributes["名称"].Value, serverRows[i].Attributes["规格型号"].Value, serverRows[i].Attributes["单位"].Value, serverRows[i].Attributes["数量"].Value, serverRows[i].Attributes["风险系数"].Value, serverRows[i].Attributes["基准单价"].Value, serverRows[i].Attributes["备注"].Value);
+                        ZBNodes[i].Attributes["序号"].Value, ZBNodes[i].Attributes["材料编码"].Value, ZBNodes[i].Attributes["名称"].Value, ZBNodes[i].Attributes["规格型号"].Value, ZBNodes[i].Attributes["单位"].Value, ZBNodes[i].Attributes["数量"].Value, ZBNodes[i].Attributes["风险系数"].Value, ZBNodes[i].Attributes["基准单价"].Value, ZBNodes[i].Attributes["备注"].Value);
                 }
             foreach (XmlNode node in TenderTB.SelectNodes("//主要材料/主要材料子目"))
                 DataContext.Rows.Add(false, 0, index++, true, "", "ZYCL",
@@ -163,16 +154,16 @@ namespace TenderInspectionTool
             }
             if (!string.IsNullOrWhiteSpace(xPath))
             {
-                XmlNode node1 = TenderTB.SelectSingleNode(xPath);
-                XmlNode node0 = TenderZB.SelectSingleNode(xPath);
-                if (node0 != null && node1 != null)
+                XmlNode nodeTB = TenderTB.SelectSingleNode(xPath);
+                XmlNode nodeZB = TenderZB.SelectSingleNode(xPath);
+                if (nodeZB != null && nodeTB != null)
                 {
-                    node1.RemoveAll();
-                    foreach (XmlNode node in node0.ChildNodes)
-                        node1.AppendChild(TenderTB.ImportNode(node, true));
+                    nodeTB.RemoveAll();
+                    foreach (XmlNode node in nodeZB.ChildNodes)
+                        nodeTB.AppendChild(TenderTB.ImportNode(node, true));
                 }
-                if (AutoCorrectionPara == 41 && node1 != null)
-                    foreach (XmlNode node in node1.SelectNodes("承包人主要材料造价信息差额调整法子目"))
+                if (AutoCorrectionPara == 41 && nodeTB != null)
+                    foreach (XmlNode node in nodeTB.SelectNodes("承包人主要材料造价信息差额调整法子目"))
                         node.Attributes["投标单价"].Value = node.Attributes["基准单价"].Value;
             }
             FillDataContext(TenderZB, TenderTB);
@@ -197,7 +188,7 @@ namespace TenderInspectionTool
             tabNavigationPage3.Image = GetHintImage(treeListFBCL);
             tabNavigationPage4.Image = GetHintImage(treeListCBCL);
             tabNavigationPage5.Image = GetHintImage(treeListZYCL);
-            return (GetErrorNumber() == 0);
+            return GetErrorNumber() == 0;
         }
         public override void Clear()
         {
