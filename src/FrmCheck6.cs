@@ -189,7 +189,7 @@ namespace TenderInspectionTool
             string msg;
             List<int> TotalRowIdxes = new List<int>();
             DataContext.Rows.Add(true, 0, prjID, true, "", "XM", "", TenderTB.SelectSingleNode("//基本信息").Attributes["项目名称"].Value);
-            int dwID, dxID, fbfxID, idx, ListID;
+            int dwID, dxID, qtxmID, idx, ListID;
             XmlNode node;
             XmlNodeList nodelistTemp;
             foreach (XmlNode node_dxgc in TenderTB.SelectNodes("//总工程/单项工程"))
@@ -210,18 +210,18 @@ namespace TenderInspectionTool
                     }
                 }
             }
-            foreach (XmlNode node_dxgc in TenderTB.SelectNodes("//总工程/措施项目清单/措施子目"))
+            foreach (XmlNode node_csxm in TenderTB.SelectNodes("//总工程/措施项目清单/措施子目"))
             {
-                msg = CheckFBFX_CSXM(node_dxgc);
+                msg = CheckFBFX_CSXM(node_csxm);
                 DataContext.Rows.Add(false, prjID, currentID++, string.IsNullOrWhiteSpace(msg), msg, "CSXM",
-                    node_dxgc.SelectSingleNode("项目编码").InnerText, node_dxgc.SelectSingleNode("项目名称").InnerText,
-                    node_dxgc.SelectSingleNode("计量单位").InnerText, node_dxgc.SelectSingleNode("工程数量").InnerText,
-                    node_dxgc.SelectSingleNode("综合单价").InnerText, node_dxgc.SelectSingleNode("综合合价").InnerText);
+                    node_csxm.SelectSingleNode("项目编码").InnerText, node_csxm.SelectSingleNode("项目名称").InnerText,
+                    node_csxm.SelectSingleNode("计量单位").InnerText, node_csxm.SelectSingleNode("工程数量").InnerText,
+                    node_csxm.SelectSingleNode("综合单价").InnerText, node_csxm.SelectSingleNode("综合合价").InnerText);
             }
-            fbfxID = currentID++;
+            qtxmID = currentID++;
             node = TenderTB.SelectSingleNode("//总工程/其他项目清单/暂列金额");
-            TotalRowIdxes.Add(fbfxID);
-            DataContext.Rows.Add(false, prjID, fbfxID, true, "", "QTXM",
+            TotalRowIdxes.Add(qtxmID);
+            DataContext.Rows.Add(false, prjID, qtxmID, true, "", "QTXM",
                 node.Attributes["项目编码"].Value, node.Name, "",
                 node.Attributes["金额"].Value);
             foreach (XmlNode node_qtxm in node.SelectNodes("暂列金额明细"))
@@ -233,7 +233,7 @@ namespace TenderInspectionTool
                 {
                     TotalRowIdxes.Add(idx);
                 }
-                DataContext.Rows.Add(false, fbfxID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
+                DataContext.Rows.Add(false, qtxmID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
                     node_qtxm.SelectSingleNode("项目编码").InnerText,
                     node_qtxm.SelectSingleNode("项目名称").InnerText, "",
                     node_qtxm.SelectSingleNode("暂定金额").InnerText);
@@ -247,32 +247,32 @@ namespace TenderInspectionTool
                         node_qtxm2.SelectSingleNode("暂定金额").InnerText);
                 }
             }
-            fbfxID = currentID++;
+            qtxmID = currentID++;
             node = TenderTB.SelectSingleNode("//总工程/其他项目清单/专业工程暂估价");
-            TotalRowIdxes.Add(fbfxID);
-            DataContext.Rows.Add(false, prjID, fbfxID, true, "", "QTXM",
+            TotalRowIdxes.Add(qtxmID);
+            DataContext.Rows.Add(false, prjID, qtxmID, true, "", "QTXM",
                 node.Attributes["项目编码"].Value, node.Name, node.Attributes["计量单位"].Value,
                 node.Attributes["金额"].Value);
             foreach (XmlNode node_qtxm in node.SelectNodes("专业工程暂估明细"))
             {
                 idx = currentID++;
                 msg = CheckGCZG(node_qtxm);
-                DataContext.Rows.Add(false, fbfxID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
+                DataContext.Rows.Add(false, qtxmID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
                     node_qtxm.SelectSingleNode("项目编码").InnerText,
                     node_qtxm.SelectSingleNode("项目名称").InnerText, "",
                     node_qtxm.SelectSingleNode("含税金额").InnerText);
             }
-            fbfxID = currentID++;
+            qtxmID = currentID++;
             node = TenderTB.SelectSingleNode("//总工程/其他项目清单/计日工");
-            TotalRowIdxes.Add(fbfxID);
-            DataContext.Rows.Add(false, prjID, fbfxID, true, "", "QTXM",
+            TotalRowIdxes.Add(qtxmID);
+            DataContext.Rows.Add(false, prjID, qtxmID, true, "", "QTXM",
                 node.Attributes["项目编码"].Value, node.Name, "",
                 node.Attributes["金额"].Value);
             foreach (XmlNode node_qtxm in node.SelectNodes("计日工明细/*"))
             {
                 idx = currentID++;
                 TotalRowIdxes.Add(idx);
-                DataContext.Rows.Add(false, fbfxID, idx, true, "", "QTXM",
+                DataContext.Rows.Add(false, qtxmID, idx, true, "", "QTXM",
                     node_qtxm.Attributes["项目编码"].Value,
                     node_qtxm.Name, "",
                     node_qtxm.Attributes["合计"].Value);
@@ -287,10 +287,10 @@ namespace TenderInspectionTool
                         node_qtxm2.SelectSingleNode("合价").InnerText);
                 }
             }
-            fbfxID = currentID++;
+            qtxmID = currentID++;
             node = TenderTB.SelectSingleNode("//总工程/其他项目清单/总承包服务费");
-            TotalRowIdxes.Add(fbfxID);
-            DataContext.Rows.Add(false, prjID, fbfxID, true, "", "QTXM",
+            TotalRowIdxes.Add(qtxmID);
+            DataContext.Rows.Add(false, prjID, qtxmID, true, "", "QTXM",
                 node.Attributes["项目编码"].Value, node.Name, "",
                 node.Attributes["金额"].Value);
             foreach (XmlNode node_qtxm in node.SelectNodes("总承包服务费明细"))
@@ -302,7 +302,7 @@ namespace TenderInspectionTool
                 {
                     TotalRowIdxes.Add(idx);
                 }
-                DataContext.Rows.Add(false, fbfxID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
+                DataContext.Rows.Add(false, qtxmID, idx, string.IsNullOrWhiteSpace(msg), msg, "QTXM",
                     node_qtxm.SelectSingleNode("项目编码").InnerText, node_qtxm.SelectSingleNode("项目名称").InnerText,
                     "", node_qtxm.SelectSingleNode("金额").InnerText);
                 foreach (XmlNode node_qtxm2 in nodelistTemp)
@@ -346,26 +346,26 @@ namespace TenderInspectionTool
             string retVal = "";
             decimal je_sum, je;
             je_sum = 0;
-            decimal dj_sum;
-            dj_sum = 0;
-            decimal je_fx, je_sp;
+            decimal zgj_sum;
+            zgj_sum = 0;
+            decimal je_fx, zgj_fx;
             decimal.TryParse(Node.Attributes["金额"].Value, out je_fx);
-            decimal.TryParse(Node.Attributes["其中暂估价"].Value, out je_sp);
-            decimal dj;
+            decimal.TryParse(Node.Attributes["其中暂估价"].Value, out zgj_fx);
+            decimal je_zgj;
             foreach (XmlNode node in Node.SelectNodes("分部分项工程量清单/清单子目/综合合价"))
             {
                 decimal.TryParse(node.InnerText, out je);  //合价
-                decimal.TryParse(node.Attributes["其中暂估价"].Value, out dj);  //暂估价
-                dj_sum = Math.Round(dj_sum + dj, 2, MidpointRounding.AwayFromZero);
+                decimal.TryParse(node.Attributes["其中暂估价"].Value, out je_zgj);  //暂估价
+                zgj_sum = Math.Round(zgj_sum + je_zgj, 2, MidpointRounding.AwayFromZero);
                 je_sum = Math.Round(je_sum + je, 2, MidpointRounding.AwayFromZero);
             }
             if (je_sum != je_fx)
             {
                 retVal = string.Format("金额合计错误[{0:F2}];", je_sum);
             }
-            if (dj_sum != je_sp)
+            if (zgj_sum != zgj_fx)
             {
-                retVal = string.Format("{1}暂估价合计错误[{0:F2}];", dj_sum, retVal);
+                retVal = string.Format("{1}暂估价合计错误[{0:F2}];", zgj_sum, retVal);
             }
 
             if (!string.IsNullOrWhiteSpace(retVal))
@@ -380,23 +380,23 @@ namespace TenderInspectionTool
             string retVal = "";
             decimal je_sum, je;
             je_sum = 0;
-            decimal dj_sum;
-            dj_sum = 0;
+            decimal zgj_sum;
+            zgj_sum = 0;
             decimal je_cs;
             decimal.TryParse(JE, out je_cs);
-            decimal dj;
+            decimal je_zgj;
             foreach (XmlNode node in TenderTB.SelectNodes(string.Format("//总工程/措施项目清单/措施子目{0}/综合合价", string.IsNullOrEmpty(CSLB) ? "" : string.Format("[措施类别='{0}']", CSLB))))
             {
                 decimal.TryParse(node.InnerText, out je);  //合价
-                decimal.TryParse(node.Attributes["其中暂估价"].Value, out dj);  //暂估价
-                dj_sum = Math.Round(dj_sum + dj, 2, MidpointRounding.AwayFromZero);
+                decimal.TryParse(node.Attributes["其中暂估价"].Value, out je_zgj);  //暂估价
+                zgj_sum = Math.Round(zgj_sum + je_zgj, 2, MidpointRounding.AwayFromZero);
                 je_sum = Math.Round(je_sum + je, 2, MidpointRounding.AwayFromZero);
             }
             if (je_sum != je_cs)
             {
                 retVal = string.Format("金额合计错误[{0:F2}];", je_sum);
             }
-            ZGJ = string.Format("{0:F2}", dj_sum);
+            ZGJ = string.Format("{0:F2}", zgj_sum);
 
             if (!string.IsNullOrWhiteSpace(retVal))
             {

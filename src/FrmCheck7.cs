@@ -53,11 +53,11 @@ namespace TenderInspectionTool
             Int32 XMID = iIndex++;
 
             this.DataContext.Rows.Add(new Object[] { true, 0, XMID, true, "", "XM", "",TenderTB.SelectSingleNode("//基本信息").Attributes["项目名称"].Value });
-            foreach (XmlNode ZZD in TenderTB.SelectNodes("//总工程/单项工程"))
+            foreach (XmlNode DXNode in TenderTB.SelectNodes("//总工程/单项工程"))
             {
                 Int32 DXID = iIndex++;
-                this.DataContext.Rows.Add(new Object[] { true, XMID, DXID, true, "", "DX", "", ZZD.Attributes["名称"].Value });
-                foreach (XmlNode DWNode in ZZD.SelectNodes("单位工程"))
+                this.DataContext.Rows.Add(new Object[] { true, XMID, DXID, true, "", "DX", "", DXNode.Attributes["名称"].Value });
+                foreach (XmlNode DWNode in DXNode.SelectNodes("单位工程"))
                 {
                     Int32 DWID = iIndex++;
                     this.DataContext.Rows.Add(new Object[] { true, DXID, DWID, true, "", "DW", "", DWNode.Attributes["名称"].Value });

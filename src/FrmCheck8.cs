@@ -114,16 +114,16 @@ namespace TenderInspectionTool
             FJS = 0;
 
             decimal decTemp1, decTemp2;
-            decimal dec1 = 0;
-            decimal dec2 = 0;
-            decimal dec3 = 0;
+            decimal dingERGF = 0;
+            decimal dingEJXF = 0;
+            decimal dingEFJS = 0;
             decimal sumRGF = 0;
             decimal sumJXF = 0;
 
             foreach (XmlNode dingE in NodeQD.SelectNodes(string.Format("{0}/定额子目", ChildNodeName)))
             {
-                dec1 = 0;
-                dec2 = 0;
+                dingERGF = 0;
+                dingEJXF = 0;
                 foreach (XmlNode DetailNode in dingE.SelectNodes("定额明细/工料机子目"))
                 {
                     decimal.TryParse(DetailNode.Attributes["数量"].Value, out decTemp1);
@@ -132,21 +132,21 @@ namespace TenderInspectionTool
                     if (string.Equals("1", DetailNode.Attributes["类别"].Value))
                     {
                         //1人工费
-                        dec1 += decTemp1 * decTemp2;
+                        dingERGF += decTemp1 * decTemp2;
                     }
                     else if (string.Equals("3", DetailNode.Attributes["类别"].Value))
                     {
                         //3机械费
-                        dec2 += decTemp1 * decTemp2;
+                        dingEJXF += decTemp1 * decTemp2;
                     }
                 }
                 decimal.TryParse(dingE.SelectSingleNode("数量").InnerText, out decTemp1);
-                dec1 = Math.Round(dec1, 2, MidpointRounding.AwayFromZero);
-                dec2 = Math.Round(dec2, 2, MidpointRounding.AwayFromZero);
-                dec3 = Math.Round(ExpressionEvaluator.Evaluate(ExpressionFJS, new Dictionary<string, decimal>() { { "人工费", dec1 }, { "机械费", dec2 } }), 2, MidpointRounding.AwayFromZero);
-                FJS += Math.Round(dec3 * decTemp1, 2, MidpointRounding.AwayFromZero);
-                sumRGF += Math.Round(dec1 * decTemp1, 2, MidpointRounding.AwayFromZero);
-                sumJXF += Math.Round(dec2 * decTemp1, 2, MidpointRounding.AwayFromZero);
+                dingERGF = Math.Round(dingERGF, 2, MidpointRounding.AwayFromZero);
+                dingEJXF = Math.Round(dingEJXF, 2, MidpointRounding.AwayFromZero);
+                dingEFJS = Math.Round(ExpressionEvaluator.Evaluate(ExpressionFJS, new Dictionary<string, decimal>() { { "人工费", dingERGF }, { "机械费", dingEJXF } }), 2, MidpointRounding.AwayFromZero);
+                FJS += Math.Round(dingEFJS * decTemp1, 2, MidpointRounding.AwayFromZero);
+                sumRGF += Math.Round(dingERGF * decTemp1, 2, MidpointRounding.AwayFromZero);
+                sumJXF += Math.Round(dingEJXF * decTemp1, 2, MidpointRounding.AwayFromZero);
             }
             decimal.TryParse(NodeQD.SelectSingleNode("工程数量").InnerText, out decTemp1);
             if (decTemp1 != 0)
@@ -319,13 +319,13 @@ namespace TenderInspectionTool
             string strTemp;
             string jsfs = TenderZB.DocumentElement.Attributes["计税方式"].Value;
             // 项目/单位工程所在地涉及
-            string jsm = TenderZB.SelectSingleNode("//工程招标信息/@工程所在地").Value;
+            string gcszd = TenderZB.SelectSingleNode("//工程招标信息/@工程所在地").Value;
             string template;
-            HashSet<string> jsmHash = new HashSet<string>();
-            jsmHash.Add(jsm);
+            HashSet<string> gcszdHash = new HashSet<string>();
+            gcszdHash.Add(gcszd);
             foreach (XmlNode gcNode in TenderTB.SelectNodes("//单位工程/@工程所在地"))
             {
-                jsmHash.Add(gcNode.Value);
+                gcszdHash.Add(gcNode.Value);
             }
 
             int uid = 1;
@@ -343,7 +343,7 @@ namespace TenderInspectionTool
                 if (string.Equals(costTB.Attributes["名称"].Value, "附加税额"))
                 {
                     int fee_detail_uid = 0;
-                    foreach (string gcsz in jsmHash)
+                    foreach (string gcsz in gcszdHash)
                     {
                         fee_detail_uid = uid++;
                         decTemp = 0;
@@ -352,7 +352,7 @@ namespace TenderInspectionTool
                             DetailTable.Rows.Add(new object[] { fee_uid, fee_detail_uid, uid++, detailItem.Name, detailItem.Attributes["基数"].Value, detailItem.Attributes["费率"].Value, "", TaxFeeVariable[gcsz][detailItem.Name] });
                             decTemp += TaxFeeVariable[gcsz][detailItem.Name];
                         }
-                        if (jsmHash.Count > 1)
+                        if (gcszdHash.Count > 1)
                         {
                             DetailTable.Rows.Add(new object[] { fee_uid, 0, fee_detail_uid, gcsz, "", "", "", decTemp });
                         }
@@ -363,7 +363,7 @@ namespace TenderInspectionTool
                     string.Format("@计税方式 = '{0}'", jsfs),
                     costTemplate.SelectSingleNode("@工程所在地") == null || costTemplate.SelectSingleNode("@计税方式") == null ? "" : "and",
                     costTemplate.SelectSingleNode("@工程所在地") == null ? "" :
-                    string.Format("@工程所在地 = '{0}'", jsm)
+                    string.Format("@工程所在地 = '{0}'", gcszd)
                     );
                 if (string.Equals(costTB.Attributes["名称"].Value, "安全生产措施费"))
                 {
