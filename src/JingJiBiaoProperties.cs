@@ -208,9 +208,9 @@ namespace TenderInspectionTool
             });
 
             nPID = nID;
-            foreach (XmlNode chileNode in gczjNode.ChildNodes)
+            foreach (XmlNode childNode in gczjNode.ChildNodes)
             {
-                nID = AddData(chileNode, nID, nPID);
+                nID = AddData(childNode, nID, nPID);
             }
         }
 

@@ -11,19 +11,19 @@ namespace TenderInspectionTool
 
         public static bool DoubleEquals(string a, string b)
         {
-            double xx_a, xx_b;
-            double.TryParse(a, out xx_a);
-            double.TryParse(b, out xx_b);
-            return Math.Abs(xx_a - xx_b) < 0.000001;
+            double da, db;
+            double.TryParse(a, out da);
+            double.TryParse(b, out db);
+            return Math.Abs(da - db) < 0.000001;
         }
 
         public static string Multiply(string a, string b)
         {
-            decimal xx_a;
-            decimal xx_b;
-            decimal.TryParse(a, out xx_a);
-            decimal.TryParse(b, out xx_b);
-            return decimal.Round(xx_a * xx_b, 2, MidpointRounding.AwayFromZero).ToString("0.00");
+            decimal da;
+            decimal db;
+            decimal.TryParse(a, out da);
+            decimal.TryParse(b, out db);
+            return decimal.Round(da * db, 2, MidpointRounding.AwayFromZero).ToString("0.00");
         }
 
         /// <summary>
@@ -31,14 +31,14 @@ namespace TenderInspectionTool
         /// </summary>
         public static int DoubleCompare(string a, string b)
         {
-            double xx_a, xx_b;
-            double.TryParse(a, out xx_a);
-            double.TryParse(b, out xx_b);
-            if (xx_a > xx_b)
+            double da, db;
+            double.TryParse(a, out da);
+            double.TryParse(b, out db);
+            if (da > db)
             {
                 return 1;
             }
-            else if (xx_a < xx_b)
+            else if (da < db)
             {
                 return -1;
             }
